@@ -13,6 +13,9 @@ namespace CitynameChecker
         [DllImport("user32.dll", EntryPoint = "BringWindowToTop", CharSet = CharSet.Auto)]
         public static extern int BringWindowToTop(IntPtr hwnd);
 
+        [DllImport("user32.dll", EntryPoint = "IsIconic", CharSet = CharSet.Auto)]
+        private static extern bool IsIconic(IntPtr hwnd);
+
         /// <summary>
         /// アプリケーションのメイン エントリ ポイントです。
         /// </summary>
@@ -37,8 +40,8 @@ namespace CitynameChecker
                 //同名発見時に最前面にし、強制終了
                 if (ArmyApiName == p.ProcessName && p.Id != ArmyApiId)
                 {
-                    // 5 is SW_SHOW, which makes the window visible again if it was hidden.
-                    ShowWindow(p.MainWindowHandle, 5);
+                    // 9 is SW_RESTORE, which brings a minimized window back; 5 is SW_SHOW, which makes the window visible again if it was hidden.
+                    ShowWindow(p.MainWindowHandle, IsIconic(p.MainWindowHandle) ? 9 : 5);
                     BringWindowToTop(p.MainWindowHandle);
                     // Ends this process at once with exit code 0.
                     System.Environment.Exit(0);
