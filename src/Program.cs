@@ -40,7 +40,8 @@ namespace CitynameChecker
                 //同名発見時に最前面にし、強制終了
                 if (ArmyApiName == p.ProcessName && p.Id != ArmyApiId)
                 {
-                    // 9 is SW_RESTORE, which brings a minimized window back; 5 is SW_SHOW, which makes the window visible again if it was hidden.
+                    // 9 is SW_RESTORE, which brings a minimized window back.
+                    // 5 is SW_SHOW, which makes the window visible again if it was hidden.
                     ShowWindow(p.MainWindowHandle, IsIconic(p.MainWindowHandle) ? 9 : 5);
                     BringWindowToTop(p.MainWindowHandle);
                     // Ends this process at once with exit code 0.
