@@ -31,14 +31,14 @@ namespace CitynameChecker
         static void GetSingleThread()
         {
             //同名アプリケーションがないか
-            string ArmyApiName = System.Diagnostics.Process.GetCurrentProcess().ProcessName;
-            int ArmyApiId = System.Diagnostics.Process.GetCurrentProcess().Id;
+            string currentName = System.Diagnostics.Process.GetCurrentProcess().ProcessName;
+            int currentId = System.Diagnostics.Process.GetCurrentProcess().Id;
             System.Diagnostics.Process[] ArmyApiProcs =
                 System.Diagnostics.Process.GetProcesses();
             foreach (System.Diagnostics.Process p in ArmyApiProcs)
             {
                 //同名発見時に最前面にし、強制終了
-                if (ArmyApiName == p.ProcessName && p.Id != ArmyApiId)
+                if (currentName == p.ProcessName && p.Id != currentId)
                 {
                     // 9 is SW_RESTORE, which brings a minimized window back.
                     // 5 is SW_SHOW, which makes the window visible again if it was hidden.
